@@ -1,0 +1,13 @@
+using Talneren.Common.Events;
+
+namespace Jalvemex.IntegrationEvents.Contact
+{
+    /// <summary>
+    /// IsActive defaults to false when absent.
+    /// </summary>
+    public class ContactEventTypeCreatedEvent : IntegrationEvent
+    {
+        public string Code { get; set; }
+        public bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Talneren.Common.Events;
+
+namespace Jalvemex.IntegrationEvents.Messages
+{
+    /// <summary>
+    /// Status is a free string, not an enum.
+    /// </summary>
+    public class EmailMessageStatusUpdatedEvent : MessageEvent
+    {
+        public string Status { get; set; }
+    }
+}

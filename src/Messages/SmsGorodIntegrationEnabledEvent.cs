@@ -1,0 +1,12 @@
+using Talneren.Common.Events;
+
+namespace Jalvemex.IntegrationEvents.Messages
+{
+    /// <summary>
+    /// The ApiKey travels inside the message as a string.
+    /// </summary>
+    public class SmsGorodIntegrationEnabledEvent : IntegrationEvent
+    {
+        public string ApiKey { get; set; }
+    }
+}
