@@ -1,14 +1,34 @@
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
+using Jalvemex.IntegrationEvents.BlackList;
+using Jalvemex.IntegrationEvents.BonusType;
+using Jalvemex.IntegrationEvents.Brand;
+using Jalvemex.IntegrationEvents.Card;
+using Jalvemex.IntegrationEvents.Cashdesk;
+using Jalvemex.IntegrationEvents.ChargeBonus;
+using Jalvemex.IntegrationEvents.Contact;
+using Jalvemex.IntegrationEvents.ExpenseBonus;
+using Jalvemex.IntegrationEvents.Integration;
+using Jalvemex.IntegrationEvents.Messages;
+using Jalvemex.IntegrationEvents.PriceList;
+using Jalvemex.IntegrationEvents.Product;
 using Jalvemex.IntegrationEvents.Promo;
 using Jalvemex.IntegrationEvents.Promo.AllowBonusPaymentBenefit;
 using Jalvemex.IntegrationEvents.Promo.ChargeBonusBenefit;
 using Jalvemex.IntegrationEvents.Promo.Conditions;
 using Jalvemex.IntegrationEvents.Promo.DiscountBenefit;
 using Jalvemex.IntegrationEvents.Promo.FixedPriceBenefit;
+using Jalvemex.IntegrationEvents.PromoCodePool;
+using Jalvemex.IntegrationEvents.Promoter;
 using Jalvemex.IntegrationEvents.Purchase;
+using Jalvemex.IntegrationEvents.Push;
 using Jalvemex.IntegrationEvents.Refund;
+using Jalvemex.IntegrationEvents.Segments.ContactSegment;
+using Jalvemex.IntegrationEvents.Shop;
+using Jalvemex.IntegrationEvents.Sms;
+using Jalvemex.IntegrationEvents.SubscriptionType;
+using Jalvemex.IntegrationEvents.UnsubscribeReason;
 using Talneren.Common.Events;
 using Xunit;
 
@@ -34,6 +54,11 @@ namespace Jalvemex.IntegrationEvents.Tests
                 {
                     new BonusChargeDto { Code = Guid.NewGuid(), BonusTypeCode = "welcome", Amount = 50.5, StartDate = date, FinishDate = date.AddMonths(3) },
                     new BonusChargeDto { Code = Guid.NewGuid(), BonusTypeCode = "birthday", Amount = 12, StartDate = date.AddDays(1), FinishDate = date.AddYears(1) },
+                };
+                var subscriptions = new List<SubscriptionDto>
+                {
+                    new SubscriptionDto { ChannelCode = "sms", IsSubscribed = true, Topic = "news", UnsubscribeReasonCode = "too-often" },
+                    new SubscriptionDto { ChannelCode = "email", IsSubscribed = true, Topic = "promo", UnsubscribeReasonCode = "not-mine" },
                 };
                 var expenses = new[]
                 {
@@ -151,6 +176,73 @@ namespace Jalvemex.IntegrationEvents.Tests
                         NewExpenses = expenses,
                         RemovedExpenseCodes = new[] { Guid.NewGuid(), Guid.NewGuid() },
                     },
+                    new BlackListItemUpdatedEvent { Value = "+79990000002", OldValue = "+79990000001" },
+                    new BonusTypeUpdatedEvent { Code = "welcome", AllowRefunds = true },
+                    new BrandCreatedEvent
+                    {
+                        Code = "brand-1",
+                        Name = "Green Market",
+                        MoneyToBonusPointRatio = 0.05,
+                        CashBoxSmsSenderName = "GreenCash",
+                        CashBoxSmsTemplate = "Your code: {code}",
+                        NeedSendSmsFromCashBox = true,
+                        PersonalAreaSmsSenderName = "GreenLK",
+                        PersonalAreaSmsTemplate = "Sign-in code: {code}",
+                    },
+                    new CardUpdatedEvent { Number = "0001234", CustomerCode = Guid.NewGuid(), State = CardState.Blocked, IsMain = true },
+                    new CashdeskUpdatedEvent { Code = "desk-1", Name = "Front desk" },
+                    new BonusChargedEvent { Code = Guid.NewGuid(), CustomerCode = Guid.NewGuid(), BonusTypeCode = "welcome", Amount = 150.5, StartDate = date, FinishDate = date.AddMonths(6) },
+                    new BonusExpensedEvent { Code = Guid.NewGuid(), CustomerCode = Guid.NewGuid(), BonusTypeCode = "welcome", Amount = 30.75, Date = date },
+                    new ContactSubscriptionsUpdatedEvent { CustomerCode = Guid.NewGuid(), Subscriptions = subscriptions },
+                    new TrackEvent
+                    {
+                        TrackId = Guid.NewGuid(),
+                        DateTime = date,
+                        OperationCode = "page-view",
+                        PointOfContactCode = "site",
+                        Customer = new CustomerDto
+                        {
+                            Ids = new Dictionary<string, string> { { "crm", "c-1" }, { "site", "s-1" } },
+                            Contacts = new List<ContactDto>
+                            {
+                                new ContactDto { TypeCode = "phone", Value = "+79990000001", Subscriptions = subscriptions },
+                                new ContactDto { TypeCode = "email", Value = "anna@example.com", Subscriptions = subscriptions },
+                            },
+                            BrandCode = "brand-1",
+                            Name = "Anna Petrova",
+                            FistName = "Anna",
+                            LastName = "Petrova",
+                            MiddleName = "Ivanovna",
+                            Company = "Green Market",
+                            Gender = "Female",
+                            BirthDay = new DateTime(1990, 5, 17),
+                            Locality = "Kazan",
+                            TimeZone = 3,
+                            CustomFields = new Dictionary<string, object> { { "pet", "cat" }, { "visits", 12 } },
+                        },
+                        UserAgent = "Mozilla/5.0",
+                        Ip = "127.0.0.1",
+                        Data = new Dictionary<string, object> { { "page", "/catalog" }, { "seconds", 42.5 } },
+                    },
+                    new FrontolIntegrationEditEvent { AuthKey = "frontol-key", IsActive = true },
+                    new FirebaseIntegrationEnabledEvent { ServiceAccountKeyJson = "{\"type\":\"service_account\"}" },
+                    new SendSmsMessageEvent { MessageId = Guid.NewGuid(), Phone = "+79990000001", Text = "Your code is 1234", SenderName = "GreenCash" },
+                    new PriceListUpdatedEvent
+                    {
+                        Code = "retail",
+                        Name = "Retail prices",
+                        ChangedPrices = new[] { new ProductPriceDto { ProductCode = "milk", Price = 82.5 }, new ProductPriceDto { ProductCode = "bread", Price = 41 } },
+                    },
+                    new ProductCreatedEvent { Name = "Milk 1 l", Code = "milk" },
+                    new PromoCodePoolCreatedEvent { Code = Guid.NewGuid(), Name = "Spring codes", CanUseManyTimes = true, IsLimitValidity = true },
+                    new PromoterCreatedEvent { Code = Guid.NewGuid(), Login = "promoter1", Password = "secret", ShopCode = "shop-1" },
+                    new NeedSendPushEvent { Type = "promo", Caption = "Spring sale", MobilePhone = "+79990000001", Text = "Discounts start today" },
+                    new ContactSegmentCreatedEvent { SegmentId = 9, Name = "Loyal", AddedCodes = new[] { Guid.NewGuid(), Guid.NewGuid() }, RemovedCodes = new[] { Guid.NewGuid(), Guid.NewGuid() }, All = true },
+                    new ShopUpdatedEvent { Code = "shop-1", Name = "Central", Description = "The shop on the main square" },
+                    new NeedSendSmsEvent { MobilePhone = "+79990000001", FromName = "GreenCash", Text = "Your code is 1234" },
+                    new SubscriptionTypeCreatedEvent { Code = "news" },
+                    new UnsubscribeReasonCreatedEvent { Code = "too-often" },
+                    new WorkspaceAddedEvent(),
                 };
             }
         }
