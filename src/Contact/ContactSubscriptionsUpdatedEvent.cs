@@ -15,7 +15,7 @@ namespace Jalvemex.IntegrationEvents.Contact
     }
 
     /// <summary>
-    /// Holds a Name and Value pair; this class does not use it.
+    /// Holds a Name and Value pair; ContactSubscriptionsUpdatedEvent does not use it.
     /// </summary>
     public class ExternalId
     {

@@ -68,12 +68,12 @@ namespace Jalvemex.IntegrationEvents.Promo
 
     namespace Conditions
     {
+        /// <summary>
+        /// AmountTo is nullable, so a range can stay open at the top, while AmountFrom defaults
+        /// to 0.
+        /// </summary>
         public class BenefitConditionDto
         {
-            /// <summary>
-            /// AmountTo is nullable, so a range can stay open at the top, while AmountFrom defaults
-            /// to 0.
-            /// </summary>
             public ConditionType Type { get; set; }
             public TargetType TargetType { get; set; }
             public int SegmentId { get; set; }
